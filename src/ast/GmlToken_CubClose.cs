@@ -1,0 +1,70 @@
+using System;
+using haxe.root;
+
+namespace ast
+{
+	public sealed class GmlToken_CubClose : ast.GmlToken
+	{
+		/// <summary>
+		/// Base tag 25 must match the tag in GetHashCode; the position is the only value carried.
+		/// </summary>
+		public GmlToken_CubClose(ast.GmlPos d) : base(25)
+		{
+			this.d = d;
+		}
+		
+		
+		public readonly ast.GmlPos d;
+		
+		public  override haxe.root.Array<object> getParams()
+		{
+			return new Array<object>(new object[]{this.d});
+		}
+		
+		
+		public  override string getTag()
+		{
+			return "CubClose";
+		}
+		
+		
+		public  override int GetHashCode()
+		{
+			int tag = 25;
+			return haxe.lang.Enum.paramsGetHashCode(tag, new object[]{this.d});
+		}
+		
+		
+		/// <summary>
+		/// Two closing curly braces compare equal only when they sit at the same position.
+		/// </summary>
+		public  override bool Equals(object other)
+		{
+			if (object.ReferenceEquals(this, other))
+			{
+				return true;
+			}
+			
+			ast.GmlToken_CubClose _g = other as ast.GmlToken_CubClose;
+			if (_g == null)
+			{
+				return false;
+			}
+			
+			if (! (haxe.root.Type.enumEq<object>(this.d, _g.d)))
+			{
+				return false;
+			}
+			
+			return true;
+		}
+		
+		
+		public  override string toString()
+		{
+			return haxe.lang.Enum.paramsToString("CubClose", new object[]{this.d});
+		}
+		
+		
+	}
+}

@@ -1,0 +1,70 @@
+using System;
+using haxe.root;
+
+namespace ast
+{
+	public sealed class GmlToken_CubOpen : ast.GmlToken
+	{
+		/// <summary>
+		/// Base tag 24 must match the tag in GetHashCode; the position is the only value carried.
+		/// </summary>
+		public GmlToken_CubOpen(ast.GmlPos d) : base(24)
+		{
+			this.d = d;
+		}
+		
+		
+		public readonly ast.GmlPos d;
+		
+		public  override haxe.root.Array<object> getParams()
+		{
+			return new Array<object>(new object[]{this.d});
+		}
+		
+		
+		public  override string getTag()
+		{
+			return "CubOpen";
+		}
+		
+		
+		public  override int GetHashCode()
+		{
+			int tag = 24;
+			return haxe.lang.Enum.paramsGetHashCode(tag, new object[]{this.d});
+		}
+		
+		
+		/// <summary>
+		/// Two opening curly braces compare equal only when they sit at the same position.
+		/// </summary>
+		public  override bool Equals(object other)
+		{
+			if (object.ReferenceEquals(this, other))
+			{
+				return true;
+			}
+			
+			ast.GmlToken_CubOpen _g = other as ast.GmlToken_CubOpen;
+			if (_g == null)
+			{
+				return false;
+			}
+			
+			if (! (haxe.root.Type.enumEq<object>(this.d, _g.d)))
+			{
+				return false;
+			}
+			
+			return true;
+		}
+		
+		
+		public  override string toString()
+		{
+			return haxe.lang.Enum.paramsToString("CubOpen", new object[]{this.d});
+		}
+		
+		
+	}
+}
