@@ -1,5 +1,4 @@
 using System;
-using haxe.root;
 
 namespace ast
 {
@@ -20,7 +19,7 @@ namespace ast
 		
 		public readonly int i;
 		
-		public  override haxe.root.Array<object> getParams()
+		public  override global::Array<object> getParams()
 		{
 			return new Array<object>(new object[]{this.d, this.i});
 		}
@@ -55,12 +54,12 @@ namespace ast
 				return false;
 			}
 			
-			if (! (haxe.root.Type.enumEq<object>(this.d, _g.d)))
+			if (! (global::Type.enumEq<object>(this.d, _g.d)))
 			{
 				return false;
 			}
 			
-			if (! (haxe.root.Type.enumEq<object>(this.i, _g.i)))
+			if (! (global::Type.enumEq<object>(this.i, _g.i)))
 			{
 				return false;
 			}

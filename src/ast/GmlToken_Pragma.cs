@@ -1,5 +1,4 @@
 using System;
-using haxe.root;
 
 namespace ast
 {
@@ -23,7 +22,7 @@ namespace ast
 		
 		public readonly string value;
 		
-		public  override haxe.root.Array<object> getParams()
+		public  override global::Array<object> getParams()
 		{
 			return new Array<object>(new object[]{this.d, this.name, this.value});
 		}
@@ -55,17 +54,17 @@ namespace ast
 				return false;
 			}
 			
-			if (! (haxe.root.Type.enumEq<object>(this.d, _g.d)))
+			if (! (global::Type.enumEq<object>(this.d, _g.d)))
 			{
 				return false;
 			}
 			
-			if (! (haxe.root.Type.enumEq<object>(this.name, _g.name)))
+			if (! (global::Type.enumEq<object>(this.name, _g.name)))
 			{
 				return false;
 			}
 			
-			if (! (haxe.root.Type.enumEq<object>(this.value, _g.value)))
+			if (! (global::Type.enumEq<object>(this.value, _g.value)))
 			{
 				return false;
 			}

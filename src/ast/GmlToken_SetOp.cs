@@ -1,5 +1,4 @@
 using System;
-using haxe.root;
 
 namespace ast
 {
@@ -20,7 +19,7 @@ namespace ast
 		
 		public readonly int op;
 		
-		public  override haxe.root.Array<object> getParams()
+		public  override global::Array<object> getParams()
 		{
 			return new Array<object>(new object[]{this.d, this.op});
 		}
@@ -56,12 +55,12 @@ namespace ast
 				return false;
 			}
 			
-			if (! (haxe.root.Type.enumEq<object>(this.d, _g.d)))
+			if (! (global::Type.enumEq<object>(this.d, _g.d)))
 			{
 				return false;
 			}
 			
-			if (! (haxe.root.Type.enumEq<object>(this.op, _g.op)))
+			if (! (global::Type.enumEq<object>(this.op, _g.op)))
 			{
 				return false;
 			}

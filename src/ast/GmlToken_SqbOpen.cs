@@ -1,5 +1,4 @@
 using System;
-using haxe.root;
 
 namespace ast
 {
@@ -16,7 +15,7 @@ namespace ast
 		
 		public readonly ast.GmlPos d;
 		
-		public  override haxe.root.Array<object> getParams()
+		public  override global::Array<object> getParams()
 		{
 			return new Array<object>(new object[]{this.d});
 		}
@@ -51,7 +50,7 @@ namespace ast
 				return false;
 			}
 			
-			if (! (haxe.root.Type.enumEq<object>(this.d, _g.d)))
+			if (! (global::Type.enumEq<object>(this.d, _g.d)))
 			{
 				return false;
 			}

@@ -1,5 +1,4 @@
 using haxe.lang;
-using haxe.root;
 
 namespace live.server
 {

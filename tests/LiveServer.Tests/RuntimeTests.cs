@@ -1,0 +1,7 @@
+using Xunit;
+
+public class RuntimeTests {
+	[Fact]
+	public void Placeholder() {
+	}
+}
