@@ -73,10 +73,10 @@ namespace live.server {
 				int result = 0;
 				bool isScript = fmt.StartsWith("gml_Script");
 				ast.GmlSource src = new ast.GmlSource(parsingName[0], code, default(string), default(global::haxe.lang.Null<bool>));
-				global::Array<object> toks = live.server.GmlParser.run(src, default(global::haxe.lang.Null<int>));
+				global::Array<object> toks = global::GmlParser.run(src, default(global::haxe.lang.Null<int>));
 				if (( toks == default(global::Array<object>) )) 
 				{
-					global::System.Console.WriteLine(( "Error indexing `" + global::haxe.lang.Runtime.concat(path, ( "`: " + live.server.GmlParser.errorText) ) ));
+					global::System.Console.WriteLine(( "Error indexing `" + global::haxe.lang.Runtime.concat(path, ( "`: " + global::GmlParser.errorText) ) ));
 					return - 1;
 				}
 				

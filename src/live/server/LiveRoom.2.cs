@@ -2,9 +2,9 @@ using haxe.lang;
 
 namespace live.server
 {
-    public class LiveRoom_update2_257__Fun : haxe.lang.Function
+    public class LiveRoom_update2_260__Fun : haxe.lang.Function
     {
-        public LiveRoom_update2_257__Fun(bool[] v23) : base(1, 0)
+        public LiveRoom_update2_260__Fun(bool[] v23) : base(1, 0)
         {
             this.v23 = v23;
         }
@@ -40,9 +40,9 @@ namespace live.server
         
     }
     
-    public class LiveRoom_update2_283__Fun : haxe.lang.Function
+    public class LiveRoom_update2_286__Fun : haxe.lang.Function
     {
-        public LiveRoom_update2_283__Fun(bool[] v23, haxe.ds.StringMap<object> objCache) : base(1, 0)
+        public LiveRoom_update2_286__Fun(bool[] v23, haxe.ds.StringMap<object> objCache) : base(1, 0)
         {
             this.v23 = v23;
             this.objCache = objCache;
@@ -94,9 +94,9 @@ namespace live.server
         
     }
     
-    public class LiveRoom_update2_326__Fun : haxe.lang.Function
+    public class LiveRoom_update2_329__Fun : haxe.lang.Function
     {
-        public LiveRoom_update2_326__Fun(bool[] v23, haxe.lang.Function getObject) : base(3, 0)
+        public LiveRoom_update2_329__Fun(bool[] v23, haxe.lang.Function getObject) : base(3, 0)
         {
             this.v23 = v23;
             this.getObject = getObject;
@@ -188,13 +188,13 @@ namespace live.server
         
     }
     
-    public class LiveRoom_update2_353__Fun : haxe.lang.Function
+    public class LiveRoom_update2_356__Fun : haxe.lang.Function
     {
-        public LiveRoom_update2_353__Fun() : base(1, 0)
+        public LiveRoom_update2_356__Fun() : base(1, 0)
         {
         }
         
-        public static LiveRoom_update2_353__Fun __hx_current;
+        public static LiveRoom_update2_356__Fun __hx_current;
         public override object __hx_invoke1_o(double __fn_float1, object __fn_dyn1)
         {
             haxe.io.Bytes data = ((haxe.io.Bytes) (( (( __fn_dyn1 == haxe.lang.Runtime.undefined )) ? (((haxe.io.Bytes) (((object) (__fn_float1)) ))) : ((haxe.io.Bytes) (__fn_dyn1)) )) );
@@ -227,9 +227,9 @@ namespace live.server
         
     }
     
-    public class LiveRoom_update2_378__Fun : haxe.lang.Function
+    public class LiveRoom_update2_381__Fun : haxe.lang.Function
     {
-        public LiveRoom_update2_378__Fun(object ql, haxe.lang.Function[] procLayer) : base(1, 0)
+        public LiveRoom_update2_381__Fun(object ql, haxe.lang.Function[] procLayer) : base(1, 0)
         {
             this.ql = ql;
             this.procLayer = procLayer;

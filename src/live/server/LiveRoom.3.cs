@@ -528,7 +528,7 @@ namespace live.server {
 			global::haxe.lang.Function getContentText = new global::live.server.LiveRoom_update2_241__Fun(filesMap1, handler);
 			// Rooms of version 23 name their creation code file with a path and list instance
 			// order as objects with a name; older ones are handled in the other branch.
-			bool[] isVersion23 = new bool[]{( ((object) (global::live.server.GmlParser.defaultVersion) ) == ((object) (global::api.ApiVersion.v23) ) )};
+			bool[] isVersion23 = new bool[]{( ((object) (global::GmlParser.defaultVersion) ) == ((object) (global::api.ApiVersion.v23) ) )};
 			global::haxe.lang.Function getObjectName = new global::live.server.LiveRoom_update2_260__Fun(isVersion23);
 			if (isVersion23[0]) {
 				// The creation code file entry is cleared in both branches so it never reaches the

@@ -3,8 +3,8 @@ namespace live.server {
 	/// Handles one file referenced by a room: it records the path and mtime, and caches the
 	/// contents. When check is set, it also feeds the bytes into the shared CRC.
 	/// </summary>
-	public class LiveRoom_update2_209__Fun : global::haxe.lang.Function {
-		public LiveRoom_update2_209__Fun(global::haxe.ds.StringMap<double> fileTimes, global::haxe.crypto.Crc32[] crc1, bool check, bool[] ccError, global::haxe.ds.StringMap<string> ccCache, global::live.server.LiveRoom _gthis) : base(1, 0) {
+	public class LiveRoom_update2_212__Fun : global::haxe.lang.Function {
+		public LiveRoom_update2_212__Fun(global::haxe.ds.StringMap<double> fileTimes, global::haxe.crypto.Crc32[] crc1, bool check, bool[] ccError, global::haxe.ds.StringMap<string> ccCache, global::live.server.LiveRoom _gthis) : base(1, 0) {
 			this.fileTimes = fileTimes;
 			this.crc1 = crc1;
 			this.check = check;
@@ -108,8 +108,8 @@ namespace live.server {
 	/// Looks up a file's contents by name, loading and caching them on the first miss. A null or
 	/// empty name gives "" without a lookup.
 	/// </summary>
-	public class LiveRoom_update2_238__Fun : global::haxe.lang.Function {
-		public LiveRoom_update2_238__Fun(global::haxe.ds.StringMap<string> ccCache, global::live.server.LiveRoom _gthis) : base(1, 0) {
+	public class LiveRoom_update2_241__Fun : global::haxe.lang.Function {
+		public LiveRoom_update2_241__Fun(global::haxe.ds.StringMap<string> ccCache, global::live.server.LiveRoom _gthis) : base(1, 0) {
 			this.ccCache = ccCache;
 			this._gthis = _gthis;
 		}

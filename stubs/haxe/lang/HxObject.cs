@@ -69,6 +69,7 @@ namespace haxe.lang {
 		}
 
 		public override object __hx_setField(string field, int hash, object value, bool handleProperties) {
+			if (field != null && !values.ContainsKey(hash)) FieldLookup.hash(field);
 			set(hash, value);
 			return value;
 		}

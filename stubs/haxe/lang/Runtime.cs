@@ -16,7 +16,7 @@ namespace haxe.lang {
 				"gmxWarn", "instanceCreationOrderIDs", "frames", "backgrounds", "views", "physics", "instances", "layers", "roomSettings",
 				"viewSettings", "Width", "Height", "scaleX", "scaleY", "code", "sprite", "colour", "name", "path", "time", "event",
 				"creationCode", "PhysicsWorld", "PhysicsWorldGravityX", "PhysicsWorldGravityY", "PhysicsWorldPixToMeters",
-				"xorig", "yorig", "sepMasks", "colKind", "colTolerance", "bboxLeft", "bboxRight", "bboxTop", "bboxBottom", "bboxMode", "json" }) {
+				"xorig", "yorig", "sepMasks", "colKind", "colTolerance", "bboxLeft", "bboxRight", "bboxTop", "bboxBottom", "bboxMode", "json", "id", "isFunction" }) {
 				hash(name);
 			}
 		}

@@ -1,0 +1,107 @@
+using System.IO;
+using live.server;
+using Xunit;
+
+/// <summary>
+/// Indexing a project through GmlLiveData.load, as the server's start does.
+/// </summary>
+public class IndexTests {
+	static string Macro(string name) {
+		return GmlLiveData.macroMap.@get(name).@value;
+	}
+
+	static string Scripts() {
+		return string.Join(" ", GmlLiveData.scriptPairs);
+	}
+
+	static LiveFile File(int i) {
+		return (LiveFile) GmlLiveData.files[i];
+	}
+
+	[Fact]
+	public void Gm1ProjectWithConfig() {
+		string output = TestUtil.Output(() => GmlLiveData.load(TestUtil.Sample("gm1/sample.project.gmx"), "Debug"));
+		Assert.Equal("", output);
+		Assert.False(GmlLiveData.isGMS2);
+		Assert.Equal("3", Macro("TOOLS_VERSION"));
+		Assert.Equal("\"Sample\"", Macro("GAME_NAME"));
+		Assert.Equal("true", Macro("DEBUG_MODE"));
+		Assert.Equal("g_score g_lives", string.Join(" ", GmlLiveData.globalList));
+		Assert.Equal("enum Dir { left, right = 2 }", GmlLiveData.enumList[0]);
+		Assert.Contains("tools_clamp :tools_clamp(_,_,_)", Scripts());
+		Assert.Contains("scr_move :scr_move(_,_)", Scripts());
+		Assert.Contains("scr_util :scr_util(...)", Scripts());
+		Assert.Equal("sh_tint", GmlLiveData.shaders[0]);
+		Assert.Equal(2, GmlLiveData.files.length);
+		Assert.Equal("scr_move", File(0).name);
+		Assert.Equal("obj_hero:Step:0", File(1).name);
+		Assert.Equal("gml_Object_obj_hero_Step_0", File(1).id);
+		Assert.Equal("3", File(1).@event.type);
+	}
+
+	[Fact]
+	public void Gm1ConfigIsOptionalAndChecked() {
+		GmlLiveData.load(TestUtil.Sample("gm1/sample.project.gmx"), null);
+		Assert.False(GmlLiveData.macroMap.exists("DEBUG_MODE"));
+		string output = TestUtil.Output(() => GmlLiveData.load(TestUtil.Sample("gm1/sample.project.gmx"), "Nope"));
+		Assert.Equal("Couldn't find config `Nope`.", output.Trim());
+	}
+
+	[Fact]
+	public void Gm22ProjectMacrosAndEvents() {
+		GmlLiveData.load(TestUtil.Sample("gm22/sample.yyp"), "Debug");
+		Assert.True(GmlLiveData.isGMS2);
+		Assert.Equal("8", Macro("SPEED"));
+		Assert.Equal("3", Macro("TOOLS_VERSION"));
+		Assert.Contains("scr_move :scr_move(_,_)", Scripts());
+		Assert.Equal("sh_tint", GmlLiveData.shaders[0]);
+		// LIVE aliases live_call, so scr_move's root scope is live too.
+		Assert.Equal("scr_move obj_hero:Step_0", File(0).name + " " + File(1).name);
+		GmlLiveData.load(TestUtil.Sample("gm22/sample.yyp"), null);
+		Assert.Equal("4", Macro("SPEED"));
+	}
+
+	[Fact]
+	public void Gm22CollisionEventsAreNamedByTarget() {
+		string dir = TestUtil.TempDir();
+		foreach (string f in Directory.GetFiles(TestUtil.Sample("gm22"), "*", SearchOption.AllDirectories)) {
+			string to = Path.Combine(dir, Path.GetRelativePath(TestUtil.Sample("gm22"), f));
+			Directory.CreateDirectory(Path.GetDirectoryName(to));
+			System.IO.File.Copy(f, to);
+		}
+		System.IO.File.WriteAllText(Path.Combine(dir, "objects/obj_hero/Collision_a1b2c3d4-0000-0000-0000-000000000009.gml"), "if (live_call()) exit;");
+		GmlLiveData.load(Path.Combine(dir, "sample.yyp"), null);
+		Assert.Equal("obj_hero:Collision_obj_wall", File(2).name);
+		Assert.Equal("gml_Object_obj_hero_Collision_e1e1e1e1_0000_0000_0000_000000000004", File(2).id);
+	}
+
+	[Fact]
+	public void Gm23ProjectFunctionsAndScopes() {
+		GmlLiveData.load(TestUtil.Sample("gm23/sample.yyp"), "Debug");
+		Assert.Equal(api.ApiVersion.v23, GmlParser.defaultVersion);
+		Assert.Equal("8", Macro("SPEED"));
+		Assert.Equal("3", Macro("TOOLS_VERSION"));
+		Assert.Contains("scr_move :::scr_move(...) scr_log :::scr_log(...)", Scripts());
+		Assert.Equal("ac_bounce", GmlLiveData.animCurves[0]);
+		// The live runtime's own script is skipped; braces in a template string don't end scr_move.
+		Assert.Equal(2, GmlLiveData.files.length);
+		Assert.Equal("scr_move", File(0).name);
+		Assert.True(File(0).isFunction);
+		Assert.Equal("hero_step", File(1).name);
+		Assert.False(File(1).isFunction);
+	}
+
+	[Fact]
+	public void ScannerWarningsAndErrors() {
+		string output = TestUtil.Output(() => GmlLiveData.load(TestUtil.Project23(
+			"a", "if (live_call()) exit;\nfunction f() {}",
+			"b", "var s = \"unclosed;",
+			"c", "/* unclosed"), null));
+		Assert.Contains("Warning: live_call outside of named scope in `", output);
+		Assert.Contains("a.gml` [L1,c5]", output.Replace('\\', '/'));
+		Assert.Contains("b.gml`: Unclosed string at [L1,c9]", output);
+		Assert.Contains("c.gml`: Unclosed comment at [L1,c1]", output);
+		Assert.Equal(0, GmlLiveData.files.length);
+		Assert.Equal("`txt` is not a known project format.", TestUtil.Output(() => GmlLiveData.load("x.txt", null)).Trim());
+	}
+}

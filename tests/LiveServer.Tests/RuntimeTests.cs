@@ -1,7 +1,0 @@
-using Xunit;
-
-public class RuntimeTests {
-	[Fact]
-	public void Placeholder() {
-	}
-}
