@@ -666,9 +666,9 @@ namespace live.server {
 					
 					// Newer files call the followed object objId and older ones objectId; the
 					// second is tried only when the first is missing.
-					string objectId = global::haxe.lang.Runtime.toString(global::haxe.lang.Runtime.getField(o, "objId", 714210226, true));
-					if (( objectId == default(string) )) {
-						objectId = global::haxe.lang.Runtime.toString(global::haxe.lang.Runtime.getField(o, "objectId", 53226618, true));
+					object objectId = global::haxe.lang.Runtime.getField(o, "objId", 714210226, true);
+					if (( objectId == null )) {
+						objectId = global::haxe.lang.Runtime.getField(o, "objectId", 53226618, true);
 					}
 					
 					string objectName = global::haxe.lang.Runtime.toString(getObjectName.__hx_invoke1_o(((double) (0) ), objectId));
