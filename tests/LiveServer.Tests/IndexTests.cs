@@ -63,12 +63,7 @@ public class IndexTests {
 
 	[Fact]
 	public void Gm22CollisionEventsAreNamedByTarget() {
-		string dir = TestUtil.TempDir();
-		foreach (string f in Directory.GetFiles(TestUtil.Sample("gm22"), "*", SearchOption.AllDirectories)) {
-			string to = Path.Combine(dir, Path.GetRelativePath(TestUtil.Sample("gm22"), f));
-			Directory.CreateDirectory(Path.GetDirectoryName(to));
-			System.IO.File.Copy(f, to);
-		}
+		string dir = TestUtil.CopySample("gm22");
 		System.IO.File.WriteAllText(Path.Combine(dir, "objects/obj_hero/Collision_a1b2c3d4-0000-0000-0000-000000000009.gml"), "if (live_call()) exit;");
 		GmlLiveData.load(Path.Combine(dir, "sample.yyp"), null);
 		Assert.Equal("obj_hero:Collision_obj_wall", File(2).name);

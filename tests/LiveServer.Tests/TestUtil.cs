@@ -18,6 +18,19 @@ static class TestUtil {
 	}
 
 	/// <summary>
+	/// A copy of a sample project that a test may change.
+	/// </summary>
+	public static string CopySample(string name) {
+		string dir = TempDir();
+		foreach (string f in Directory.GetFiles(Sample(name), "*", SearchOption.AllDirectories)) {
+			string to = Path.Combine(dir, Path.GetRelativePath(Sample(name), f));
+			Directory.CreateDirectory(Path.GetDirectoryName(to));
+			File.Copy(f, to);
+		}
+		return dir;
+	}
+
+	/// <summary>
 	/// Writes each (relative path, text) pair under dir.
 	/// </summary>
 	public static string Write(string dir, params string[] pairs) {
@@ -64,5 +77,24 @@ static class TestUtil {
 	/// </summary>
 	public static void Touch(string path, int seconds = 10) {
 		File.SetLastWriteTime(path, File.GetLastWriteTime(path).AddSeconds(seconds));
+	}
+
+	/// <summary>
+	/// Replaces a file's text and moves its time forward.
+	/// </summary>
+	public static void Edit(string path, string text) {
+		File.WriteAllText(path, text);
+		Touch(path);
+	}
+
+	/// <summary>
+	/// A field of an object that the server built or parsed.
+	/// </summary>
+	public static object Field(object o, string name) {
+		return Reflect.@field(o, name);
+	}
+
+	public static string Json(object o) {
+		return haxe.format.JsonPrinter.print(o, null, null);
 	}
 }
