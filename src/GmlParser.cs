@@ -213,7 +213,10 @@ public class GmlParser : haxe.lang.HxObject {
 			i += s[i] == '0' ? 2 : 1;
 			int hs = i;
 			while (i < len && (isHex(s[i]) || s[i] == '_')) i++;
-			value = (double) System.Convert.ToInt64("0" + s.Substring(hs, i - hs).Replace("_", ""), 16);
+			long hex = System.Convert.ToInt64("0" + s.Substring(hs, i - hs).Replace("_", ""), 16);
+			// #RRGGBB is a colour, which GML keeps as BGR.
+			if (s[start] == '#') hex = ((hex & 0xFF) << 16) | (hex & 0xFF00) | ((hex >> 16) & 0xFF);
+			value = (double) hex;
 		} else if (s[i] == '0' && i + 1 < len && (s[i + 1] == 'b' || s[i + 1] == 'B')) {
 			i += 2;
 			int bs = i;
