@@ -70,7 +70,7 @@ public static class Type {
 
 public static class StringTools {
 	public static string replace(string s, string sub, string by) {
-		return sub.Length == 0 ? string.Join(by, s.ToCharArray()) : s.Replace(sub, by);
+		return s.Replace(sub, by);
 	}
 }
 

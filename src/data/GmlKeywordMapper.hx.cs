@@ -9,6 +9,7 @@ namespace data {
 
 		public static void init() {
 			keywords = new haxe.ds.StringMap<int>();
+			// In GmlKeyword's order, from If (0) to Repeat (17).
 			string[] words = { "if", "globalvar", "var", "enum", "then", "else", "switch", "case", "default", "break", "continue",
 				"return", "exit", "for", "while", "do", "until", "repeat" };
 			for (int i = 0; i < words.Length; i++) keywords.@set(words[i], i);
