@@ -65,7 +65,7 @@ namespace live.server {
 			return global::haxe.lang.Runtime.toString(attrs.@get(key).toDynamic());
 		}
 		
-		private static double mtimeOf(string file) {
+		public static double mtimeOf(string file) {
 			global::Date mtime = ((global::Date) (global::haxe.lang.Runtime.getField(global::sys.FileSystem.stat(file), "mtime", 262801146, true)) );
 			// Converts the local file time to UTC and then to milliseconds since the epoch: ticks
 			// are 100 ns, so dividing by 10000 gives milliseconds, e.g. 50000 ticks past the epoch

@@ -17,14 +17,6 @@ namespace live.server {
 		}
 
 		/// <summary>
-		/// A file's time in milliseconds since 1970 (UTC); throws when it can't be had.
-		/// </summary>
-		public static double mtimeOf(string file) {
-			global::Date mtime = (global::Date) haxe.lang.Runtime.getField(global::sys.FileSystem.stat(file), "mtime", 262801146, true);
-			return (System.TimeZone.CurrentTimeZone.ToUniversalTime(mtime.date).Ticks - global::Date.epochTicks) / 10000.0;
-		}
-
-		/// <summary>
 		/// The files to watch.
 		/// </summary>
 		public virtual string[] watched() {
@@ -49,7 +41,7 @@ namespace live.server {
 			try {
 				foreach (string f in files) {
 					file = f;
-					time2 = System.Math.Max(time2, LiveTracker.mtimeOf(f));
+					time2 = System.Math.Max(time2, LiveRoom.mtimeOf(f));
 				}
 			} catch (System.Exception ex) {
 				haxe.NativeStackTrace.exception = ex;
