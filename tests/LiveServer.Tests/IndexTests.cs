@@ -32,11 +32,14 @@ public class IndexTests {
 		Assert.Contains("scr_move :scr_move(_,_)", Scripts());
 		Assert.Contains("scr_util :scr_util(...)", Scripts());
 		Assert.Equal("sh_tint", GmlLiveData.shaders[0]);
-		Assert.Equal(2, GmlLiveData.files.length);
-		Assert.Equal("scr_move", File(0).name);
-		Assert.Equal("obj_hero:Step:0", File(1).name);
-		Assert.Equal("gml_Object_obj_hero_Step_0", File(1).id);
-		Assert.Equal("3", File(1).@event.type);
+		Assert.Contains("tools_wave :tools_wave(_)", Scripts());
+		Assert.Equal(3, GmlLiveData.files.length);
+		// A live call after a #define binds to that script, not to the file's first scope.
+		Assert.Equal("tools_wave gml_Script_tools_wave", File(0).name + " " + File(0).id);
+		Assert.Equal("scr_move", File(1).name);
+		Assert.Equal("obj_hero:Step:0", File(2).name);
+		Assert.Equal("gml_Object_obj_hero_Step_0", File(2).id);
+		Assert.Equal("3", File(2).@event.type);
 	}
 
 	[Fact]

@@ -155,7 +155,7 @@ public class TrackerTests {
 			"<libid>1</libid>\n        <id>601</id>\n      </action>\n      <action>\n        <libid>1</libid>\n        <id>603</id>\n        <kind>7</kind>\n        <arguments>\n          <argument>\n            <kind>1</kind>\n            <string>if"));
 		string output = TestUtil.Output(() => GmlLiveData.load(dir + "/sample.project.gmx", null));
 		Assert.Equal("Warning: gml_Object_obj_hero_Step_0 has actions other than code; only its code is reloaded.", output.Trim());
-		LiveFile step = (LiveFile) GmlLiveData.files[1];
+		LiveFile step = (LiveFile) GmlLiveData.files[2];
 		Assert.Equal("\"if (live_call()) exit;\\nx += 1;\"", F(step.update(), "code"));
 		TestUtil.Edit(obj, File.ReadAllText(obj).Replace("x += 1;", "x += 2;"));
 		Assert.Equal("\"if (live_call()) exit;\\nx += 2;\"", F(step.update(), "code"));

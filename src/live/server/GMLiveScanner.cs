@@ -109,6 +109,8 @@ namespace live.server {
 							terminateScript.__hx_invoke0_o();
 							parsingName[0] = name1;
 							localName = global::StringTools.replace(fmt, "%", parsingName[0]);
+							flushLayer.__hx_invoke2_o(0.0, ((object) (((live.server.GMLiveScanner_CurlyLayer) (livingScopes[0]) )) ), 0.0, ((object) (false) ));
+							livingScopes[0] = new live.server.GMLiveScanner_CurlyLayer(d.@ofs, parsingName[0], localName);
 							maxArg[0] = - 1;
 							hasFunctions[0] = false;
 							argVar[0] = false;
