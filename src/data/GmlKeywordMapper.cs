@@ -145,7 +145,7 @@ namespace data {
 		}
 		public override object __hx_invoke1_o(double __fn_float1, object __fn_dyn1) {
 			global::ast.GmlPos _p = (__fn_dyn1 == global::haxe.lang.Runtime.undefined ? ((global::ast.GmlPos) (((object) (__fn_float1) )) ) : ((global::ast.GmlPos) (__fn_dyn1) ));
-			return global::ast.GmlToken.BinOp(_p, global::data.GmlOperator.And);
+			return global::ast.GmlToken.BinOp(_p, global::data.GmlOperator.BoolXor);
 		}
 		
 		public static data.GmlKeywordMapper_init_97__Fun __hx_current;

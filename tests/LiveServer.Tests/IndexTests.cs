@@ -87,6 +87,21 @@ public class IndexTests {
 		Assert.True(File(0).isFunction);
 		Assert.Equal("hero_step", File(1).name);
 		Assert.False(File(1).isFunction);
+		// An unreadable extension is reported, and the rest is still indexed.
+		string dir = TestUtil.CopySample("gm23");
+		System.IO.File.Delete(Path.Combine(dir, "extensions/ext_tools/ext_tools.yy"));
+		string output = TestUtil.Output(() => GmlLiveData.load(Path.Combine(dir, "sample.yyp"), null));
+		Assert.StartsWith("Error indexing extensions/ext_tools/ext_tools.yy: ", output);
+		Assert.Equal(2, GmlLiveData.files.length);
+	}
+
+	[Fact]
+	public void NestedFunctionsAndWordOperators() {
+		GmlLiveData.load(TestUtil.Project23("a", "#define s1\nvar f = function() { return argument0; };\n#define s2\nreturn argument0;"), null);
+		// A script that declares a function takes any arguments.
+		Assert.Contains("s1 :s1(...) s2 :s2(_)", Scripts());
+		var toks = GmlParser.run(new ast.GmlSource("b", "a xor b", null, default), default);
+		Assert.Equal(data.GmlOperator.BoolXor, ((ast.GmlToken_BinOp) toks[1]).op);
 	}
 
 	[Fact]

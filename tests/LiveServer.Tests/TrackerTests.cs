@@ -40,6 +40,8 @@ public class TrackerTests {
 		// A changed setting sends the sprite though no frame changed.
 		TestUtil.Edit(yy, File.ReadAllText(yy).Replace("\"xorigin\":16", "\"xorigin\":4"));
 		Assert.Equal("4", F(sprite.update(), "xorig"));
+		TestUtil.Edit(yy, File.ReadAllText(yy).Replace("\"bboxMode\": 0", "\"bboxMode\": 2"));
+		Assert.Equal("2", F(sprite.update(), "bboxMode"));
 		TestUtil.Edit(yy, File.ReadAllText(yy).Replace("\"type\": 0", "\"type\": 1"));
 		string output = TestUtil.Output(() => Assert.Null(sprite.update()));
 		Assert.Equal("Can't track spr_hero - only raster sprites are supported.", output.Trim());

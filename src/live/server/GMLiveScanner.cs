@@ -260,6 +260,7 @@ namespace live.server {
 									// Marks that the next opening brace belongs to this
 									// declaration, so it opens a named scope.
 									headerPart = true;
+									hasFunctions[0] = true;
 									if (( i < l )) 
 									{
 										ast.GmlToken tok4 = ((ast.GmlToken) (toks[i]) );

@@ -563,7 +563,7 @@ public class GmlLiveData : HxObject {
 											// "a_b".
 											String pre1 = ("gml_Object_" + name + "_Collision_") + ((String)( StringTools.replace(Runtime.toString(Runtime.getField(ev, "collisionObjectId", 1585533708, true)), "-", "_") ));
 											try {
-												live.server.GmlLiveData.scan(Runtime.concat((name + ":Collision_"), Runtime.toString(live.server.GmlLiveData.resNames.get(Runtime.toString(Runtime.getField(ev, "collisionObjectId", 1585533708, true))).toDynamic())), fn4, sys.io.File.getContent(fn4), pre1, null, null);
+												live.server.GmlLiveData.scan(Runtime.concat((name + ":Collision_"), Runtime.toString(live.server.GmlLiveData.resNames.get(Runtime.toString(Runtime.getField(ev, "collisionObjectId", 1585533708, true))).toDynamic() ?? Runtime.getField(ev, "collisionObjectId", 1585533708, true))), fn4, sys.io.File.getContent(fn4), pre1, null, null);
 											}
 											catch (Exception ex2){
 												haxe.NativeStackTrace.exception = ex2;
@@ -659,9 +659,14 @@ public class GmlLiveData : HxObject {
 				} else if (path.StartsWith("animcurves/")) {
 					live.server.GmlLiveData.animCurves.push(Runtime.toString(Runtime.getField(Runtime.getField(res, "id", 23515, true), "name", 1224700491, true)));
 				} else if (path.StartsWith("extensions/")) {
-					// This is the only 2.3 branch with no try and no null check, so an unreadable
-					// extension file throws out of load.
-					live.server.GmlLiveData.load2ext(fn, new YyJsonParser(sys.io.File.getContent(fn)).doParse(), true);
+					// As in load22, an unreadable extension file is reported and skipped.
+					try {
+						live.server.GmlLiveData.load2ext(fn, new YyJsonParser(sys.io.File.getContent(fn)).doParse(), true);
+					}
+					catch (Exception ex){
+						haxe.NativeStackTrace.exception = ex;
+						Console.WriteLine((((("Error indexing " + path) + ": ")) + Std.@string(haxe.Exception.caught(ex).unwrap())));
+					}
 				}
 			}
 		}

@@ -262,11 +262,11 @@ namespace live.server
 								{
 									object phyB = new haxe.lang.DynamicObject(new int[]{}, new object[]{}, new int[]{}, new double[]{});
 									object obj = this.getObject.__hx_invoke1_o(0.0, objId);
-									// If the object has physicsObject set, the flag is cleared on
-									// the object returned by getObject and an empty entry is
-									// stored. Otherwise every field whose name starts with
+									// If the object has no physicsObject set, the flag is set to
+									// false on the object returned by getObject and an empty entry
+									// is stored. Otherwise every field whose name starts with
 									// "physics" is copied.
-									if (haxe.lang.Runtime.toBool(haxe.lang.Runtime.getField(obj, "physicsObject", 537819878, true)))
+									if (! haxe.lang.Runtime.toBool(haxe.lang.Runtime.getField(obj, "physicsObject", 537819878, true)))
 									{
 										haxe.lang.Runtime.setField(obj, "physicsObject", 537819878, ((object) (false)));
 									}

@@ -114,9 +114,7 @@ namespace live.server
 						_g.forceUpdate = true;
 					}
 					this.colTolerance = colT;
-					// In the newer layout the bounding box mode is read from the same "type" field
-					// used for avail above.
-					int bbxMode = this.v23?((int) (Runtime.getField_f(fromJsd, "type", 1292432058, true)) ):((int) (Runtime.getField_f(fromJsd, "bboxmode", 312124108, true)) );
+					int bbxMode = this.v23?((int) (Runtime.getField_f(fromJsd, "bboxMode", 2104741612, true)) ):((int) (Runtime.getField_f(fromJsd, "bboxmode", 312124108, true)) );
 					if (this.bboxMode != bbxMode)
 					{
 						_g.forceUpdate = true;
@@ -392,7 +390,8 @@ namespace live.server
 							}
 							// One unreadable frame aborts the whole update; bytes already loaded
 							// for earlier frames in this pass remain until the next call clears
-							// them.
+							// them, and a change found so far is sent by that call.
+							this.forceUpdate = newfound;
 							return null;
 						}
 						if (tim <= frm.time)

@@ -132,11 +132,11 @@ namespace live.server {
 									if (( this.savePhysics &&  ! (global::Reflect.hasField(this.phyData[0], objectName))  )) {
 										object physics = (new global::haxe.lang.DynamicObject(new int[]{}, new object[]{}, new int[]{}, new double[]{}));
 										object obj = this.getObject.__hx_invoke1_o(0, objectKey);
-										// When physicsObject is true, the fetched object has that
-										// flag cleared and an empty physics record is stored for
-										// it. Only objects where the flag is not set have their
-										// fields beginning with "physics" copied.
-										if (global::haxe.lang.Runtime.toBool(global::haxe.lang.Runtime.getField(obj, "physicsObject", 537819878, true))) {
+										// When physicsObject is not set, the fetched object has
+										// that flag set to false and an empty physics record is
+										// stored for it. Only physics objects have their fields
+										// beginning with "physics" copied.
+										if ( ! global::haxe.lang.Runtime.toBool(global::haxe.lang.Runtime.getField(obj, "physicsObject", 537819878, true))) {
 											bool physicsObjectSet = global::haxe.lang.Runtime.toBool(global::haxe.lang.Runtime.setField(obj, "physicsObject", 537819878, false));
 										}
 										else {
