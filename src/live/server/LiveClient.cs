@@ -1,151 +1,89 @@
 namespace live.server {
 	/// <summary>
-	/// Builds a LiveSprite from a sprite name. When v2 is true, "hero" maps to
-	/// "sprites/hero/hero.yy"; otherwise it maps to "sprites/hero.sprite.gmx".
+	/// One running game: its build time, the live scopes' code it has, and one tracker per sprite,
+	/// shader, room, path, animation curve and included file that it follows.
 	/// </summary>
-	public class LiveClient_update_144__Fun : global::haxe.lang.Function {
-		public LiveClient_update_144__Fun(bool v2, global::live.server.LiveClient _gthis) : base(2, 0) {
-			this.v2 = v2;
-			this._gthis = _gthis;
+	public class LiveClient : haxe.lang.HxObject {
+		public double buildDate;
+		public haxe.ds.StringMap<int> codeHashes;
+		public haxe.ds.StringMap<object> sprites;
+		public haxe.ds.StringMap<object> shaders;
+		public haxe.ds.StringMap<object> rooms;
+		public haxe.ds.StringMap<object> paths;
+		public haxe.ds.StringMap<object> curves;
+		public haxe.ds.StringMap<object> files;
+
+		public LiveClient(double buildDate) {
+			this.buildDate = buildDate;
+			this.codeHashes = new haxe.ds.StringMap<int>();
+			this.sprites = new haxe.ds.StringMap<object>();
+			this.shaders = new haxe.ds.StringMap<object>();
+			this.rooms = new haxe.ds.StringMap<object>();
+			this.paths = new haxe.ds.StringMap<object>();
+			this.curves = new haxe.ds.StringMap<object>();
+			this.files = new haxe.ds.StringMap<object>();
 		}
-		public override object __hx_invoke2_o(double __fn_float1, object __fn_dyn1, double __fn_float2, object __fn_dyn2) {
-			string spriteName = (__fn_dyn1 == global::haxe.lang.Runtime.undefined ? global::haxe.lang.Runtime.toString(((object) (__fn_float1) )) : global::haxe.lang.Runtime.toString(__fn_dyn1));
-			// longen is applied after the relative path has been built, so the prefix is the same
-			// for both layouts.
-			return new global::live.server.LiveSprite(spriteName, this._gthis.longen(global::haxe.lang.Runtime.concat(global::haxe.lang.Runtime.concat(global::haxe.lang.Runtime.concat(global::haxe.lang.Runtime.concat("sprites/", spriteName), (this.v2 ? "/" : ".")), (this.v2 ? spriteName : "sprite")), (this.v2 ? ".yy" : ".gmx"))));
+
+		/// <summary>
+		/// A path in the project made full.
+		/// </summary>
+		public string longen(string path) {
+			return haxe.io.Path.join(new global::Array<string>(new string[] { GmlLiveData.projectDir, path }));
 		}
-		
-		public bool v2;
-		
-		public global::live.server.LiveClient _gthis;
-	}
-	
-	
-	/// <summary>
-	/// In the layout without v2, the shader path has no extension: "water" becomes
-	/// "shaders/water.shader".
-	/// </summary>
-	public class LiveClient_update_147__Fun : global::haxe.lang.Function {
-		public LiveClient_update_147__Fun(bool v2, global::live.server.LiveClient _gthis) : base(2, 0) {
-			this.v2 = v2;
-			this._gthis = _gthis;
-		}
-		public override object __hx_invoke2_o(double __fn_float1, object __fn_dyn1, double __fn_float2, object __fn_dyn2) {
-			string name = (__fn_dyn1 == global::haxe.lang.Runtime.undefined ? global::haxe.lang.Runtime.toString(((object) (__fn_float1) )) : global::haxe.lang.Runtime.toString(__fn_dyn1));
-			return new global::live.server.LiveShader(name, this._gthis.longen(global::haxe.lang.Runtime.concat(global::haxe.lang.Runtime.concat(global::haxe.lang.Runtime.concat(global::haxe.lang.Runtime.concat("shaders/", name), (this.v2 ? "/" : ".")), (this.v2 ? name : "shader")), (this.v2 ? ".yy" : ""))));
-		}
-		
-		public bool v2;
-		
-		public global::live.server.LiveClient _gthis;
-	}
-	
-	
-	/// <summary>
-	/// Room entries also take the client's buildDate, as a double, along with the path.
-	/// </summary>
-	public class LiveClient_update_150__Fun : global::haxe.lang.Function {
-		public LiveClient_update_150__Fun(bool v2, global::live.server.LiveClient _gthis) : base(2, 0) {
-			this.v2 = v2;
-			this._gthis = _gthis;
-		}
-		public override object __hx_invoke2_o(double __fn_float1, object __fn_dyn1, double __fn_float2, object __fn_dyn2) {
-			string roomName = (__fn_dyn1 == global::haxe.lang.Runtime.undefined ? global::haxe.lang.Runtime.toString(((object) (__fn_float1) )) : global::haxe.lang.Runtime.toString(__fn_dyn1));
-			return new global::live.server.LiveRoom(roomName, this._gthis.longen(global::haxe.lang.Runtime.concat(global::haxe.lang.Runtime.concat(global::haxe.lang.Runtime.concat(global::haxe.lang.Runtime.concat("rooms/", roomName), (this.v2 ? "/" : ".")), (this.v2 ? roomName : "room")), (this.v2 ? ".yy" : ".gmx"))), ((double) (this._gthis.buildDate) ));
-		}
-		
-		public bool v2;
-		
-		public global::live.server.LiveClient _gthis;
-	}
-	
-	
-	/// <summary>
-	/// Paths follow the sprite pattern: "p1" becomes "paths/p1/p1.yy" or "paths/p1.path.gmx".
-	/// </summary>
-	public class LiveClient_update_153__Fun : global::haxe.lang.Function {
-		public LiveClient_update_153__Fun(bool v2, global::live.server.LiveClient _gthis) : base(2, 0) {
-			this.v2 = v2;
-			this._gthis = _gthis;
-		}
-		public override object __hx_invoke2_o(double __fn_float1, object __fn_dyn1, double __fn_float2, object __fn_dyn2) {
-			string name = (__fn_dyn1 == global::haxe.lang.Runtime.undefined ? global::haxe.lang.Runtime.toString(((object) (__fn_float1) )) : global::haxe.lang.Runtime.toString(__fn_dyn1));
-			return new global::live.server.LivePointPath(name, this._gthis.longen(global::haxe.lang.Runtime.concat(global::haxe.lang.Runtime.concat(global::haxe.lang.Runtime.concat(global::haxe.lang.Runtime.concat("paths/", name), (this.v2 ? "/" : ".")), (this.v2 ? name : "path")), (this.v2 ? ".yy" : ".gmx"))));
-		}
-		
-		public bool v2;
-		
-		public global::live.server.LiveClient _gthis;
-	}
-	
-	
-	/// <summary>
-	/// The second argument is an item whose "steps" field is read as a double and truncated to int
-	/// for the curve.
-	/// </summary>
-	public class LiveClient_update_156__Fun : global::haxe.lang.Function {
-		public LiveClient_update_156__Fun(bool v2, global::live.server.LiveClient _gthis) : base(2, 0) {
-			this.v2 = v2;
-			this._gthis = _gthis;
-		}
-		public override object __hx_invoke2_o(double __fn_float1, object __fn_dyn1, double __fn_float2, object __fn_dyn2) {
-			// The item is unpacked before the name; if steps is missing, reading it throws,
-			// because throwErrors is true.
-			object item = (__fn_dyn2 == global::haxe.lang.Runtime.undefined ? ((object) (__fn_float2)) : ((object) (__fn_dyn2) ));
-			string name = (__fn_dyn1 == global::haxe.lang.Runtime.undefined ? global::haxe.lang.Runtime.toString(((object) (__fn_float1) )) : global::haxe.lang.Runtime.toString(__fn_dyn1));
-			return new global::live.server.LiveAnimCurve(name, this._gthis.longen(global::haxe.lang.Runtime.concat(global::haxe.lang.Runtime.concat(global::haxe.lang.Runtime.concat(global::haxe.lang.Runtime.concat("animcurves/", name), (this.v2 ? "/" : ".")), (this.v2 ? name : "animcurve")), (this.v2 ? ".yy" : ".gmx"))), ((int) (global::haxe.lang.Runtime.getField_f(item, "steps", 68058023, true)) ));
-		}
-		
-		public bool v2;
-		
-		public global::live.server.LiveClient _gthis;
-	}
-	
-	
-	/// <summary>
-	/// Splits "name-id" at the first dash. For example, "obj-5" gives name "obj" and steps 5, while
-	/// "obj" gives steps 16.
-	/// </summary>
-	public class LiveClient_update_158__Fun : global::haxe.lang.Function {
-		public LiveClient_update_158__Fun() : base(1, 0) {
-		}
-		public override object __hx_invoke1_o(double __fn_float1, object __fn_dyn1) {
-			unchecked {
-				string item = (__fn_dyn1 == global::haxe.lang.Runtime.undefined ? global::haxe.lang.Runtime.toString(((object) (__fn_float1) )) : global::haxe.lang.Runtime.toString(__fn_dyn1));
-				int idStart = global::haxe.lang.StringExt.indexOf(item, "-", default(global::haxe.lang.Null<int>));
-				string objectName = (idStart >= 0 ? ((string) (global::haxe.lang.StringExt.substring(item, 0, new global::haxe.lang.Null<int>(idStart, true)))) : item);
-				// If the text after the dash is not numeric, parseInt returns null, and the steps
-				// field carries that null.
-				global::haxe.lang.Null<int> idTag = (idStart >= 0 ? global::Std.parseInt(global::haxe.lang.StringExt.substring(item, ((int) (idStart + 1) ), default(global::haxe.lang.Null<int>))) : new global::haxe.lang.Null<int>(16, true));
-				int[] fieldHashes = new int[2];
-				fieldHashes[0] = 68058023;
-				fieldHashes[1] = 1224700491;
-				object[] fieldValues = new object[2];
-				fieldValues[0] = idTag.toDynamic();
-				fieldValues[1] = ((object) (objectName) );
-				return new global::haxe.lang.DynamicObject(fieldHashes, fieldValues, new int[]{}, new double[]{});
+
+		/// <summary>
+		/// Keeps one tracker per listed item (a name, or an object with one), made by create(name, item),
+		/// drops those no longer listed, and gives what each tracker's update() reports.
+		/// </summary>
+		static global::Array<object> sync(haxe.ds.StringMap<object> map, global::Array<object> items, haxe.lang.Function create) {
+			global::Array<object> changes = new global::Array<object>(new object[] {});
+			haxe.ds.StringMap<bool> listed = new haxe.ds.StringMap<bool>();
+			foreach (object item in items ?? new global::Array<object>(new object[] {})) {
+				string name = item is string ? (string) item : haxe.lang.Runtime.toString(haxe.lang.Runtime.getField(item, "name", 1224700491, true));
+				listed.@set(name, true);
+				if (!map.exists(name)) map.@set(name, create.__hx_invoke2_o(0, name, 0, item));
 			}
+			foreach (string name in map.keys()) {
+				if (!listed.exists(name)) map.remove(name);
+			}
+			foreach (string name in map.keys()) {
+				object change = ((haxe.lang.Function) haxe.lang.Runtime.getField(map.@get(name).@value, "update", 117802505, true)).__hx_invoke0_o();
+				if (change != null) changes.push(change);
+			}
+			return changes;
 		}
-		
-		public static global::live.server.LiveClient_update_158__Fun __hx_current;
+
+		/// <summary>
+		/// What changed since the last poll: each live scope whose code changed after the build (once),
+		/// and each tracker's update. Curves are listed as "name-steps". Empty lists are left out.
+		/// </summary>
+		public object update(global::Array<object> sprites, global::Array<object> shaders, global::Array<object> rooms,
+			global::Array<object> paths, global::Array<object> curves, global::Array<object> files) {
+			bool v2 = GmlLiveData.isGMS2;
+			global::Array<object> code = new global::Array<object>(new object[] {});
+			foreach (LiveFile file in GmlLiveData.files) {
+				file.update();
+				if (file.code == null) continue;
+				haxe.lang.Null<int> known = this.codeHashes.@get(file.id);
+				if (known.hasValue ? known.value != file.hash : file.time > this.buildDate) code.push(file.data());
+				this.codeHashes.@set(file.id, file.hash);
+			}
+			if (LiveClient_update_158__Fun.__hx_current == null) LiveClient_update_158__Fun.__hx_current = new LiveClient_update_158__Fun();
+			global::Array<object> curveItems = new global::Array<object>(new object[] {});
+			foreach (object item in curves ?? new global::Array<object>(new object[] {})) curveItems.push(LiveClient_update_158__Fun.__hx_current.__hx_invoke1_o(0, item));
+			object ret = new haxe.lang.DynamicObject(new int[] {}, new object[] {}, new int[] {}, new double[] {});
+			string[] names = { "code", "sprites", "shaders", "rooms", "paths", "curves", "files" };
+			global::Array<object>[] lists = { code,
+				LiveClient.sync(this.sprites, sprites, new LiveClient_update_144__Fun(v2, this)),
+				LiveClient.sync(this.shaders, shaders, new LiveClient_update_147__Fun(v2, this)),
+				LiveClient.sync(this.rooms, rooms, new LiveClient_update_150__Fun(v2, this)),
+				LiveClient.sync(this.paths, paths, new LiveClient_update_153__Fun(v2, this)),
+				LiveClient.sync(this.curves, curveItems, new LiveClient_update_156__Fun(v2, this)),
+				LiveClient.sync(this.files, files, new LiveClient_update_164__Fun(this)) };
+			for (int i = 0; i < names.Length; i++) {
+				if (lists[i].length > 0) global::Reflect.setField(ret, names[i], lists[i]);
+			}
+			return ret;
+		}
 	}
-	
-	
-	/// <summary>
-	/// Included files are resolved under "datafiles/" with the name kept as given, with no
-	/// extension added.
-	/// </summary>
-	public class LiveClient_update_164__Fun : global::haxe.lang.Function {
-		public LiveClient_update_164__Fun(global::live.server.LiveClient _gthis) : base(2, 0) {
-			this._gthis = _gthis;
-		}
-		public override object __hx_invoke2_o(double __fn_float1, object __fn_dyn1, double __fn_float2, object __fn_dyn2) {
-			string name = (__fn_dyn1 == global::haxe.lang.Runtime.undefined ? global::haxe.lang.Runtime.toString(((object) (__fn_float1) )) : global::haxe.lang.Runtime.toString(__fn_dyn1));
-			return new global::live.server.LiveIncludedFile(name, this._gthis.longen(global::haxe.lang.Runtime.concat("datafiles/", name)));
-		}
-		
-		public global::live.server.LiveClient _gthis;
-	}
-	
-	
 }
