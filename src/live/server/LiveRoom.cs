@@ -423,9 +423,9 @@ namespace live.server {
 		/// hash checks.
 		/// </summary>
 		public virtual object update2(string str1) {
-			// light marks a poll of the file on disk, as opposed to text handed in; only light
+			// check marks a poll of the file on disk, as opposed to text handed in; only such
 			// calls compare and store the hash.
-			bool light = ( str1 == null );
+			bool check = ( str1 == null );
 			global::haxe.crypto.Crc32[] checker = new global::haxe.crypto.Crc32[1];
 			double time2 = ((double) (0) );
 			global::haxe.ds.StringMap<double> extraFilesTimes = new global::haxe.ds.StringMap<double>();
@@ -495,23 +495,22 @@ namespace live.server {
 			
 			
 			global::haxe.ds.StringMap<string> filesMap = new global::haxe.ds.StringMap<string>();
-			global::haxe.ds.StringMap<string> filesMap1 = filesMap;
-			bool[] exit1 = new bool[]{false};
+			bool[] ccError = new bool[]{false};
 			this.extraFiles = new global::Array<object>(new object[]{});
-			LiveRoom handler = this;
+			LiveRoom _gthis = this;
 			// Each creationCodeFile reference is handed to the callback with the times gathered
-			// above, the checksum in progress and the light flag; the callback may set exit1 to
+			// above, the checksum in progress and the check flag; the callback may set ccError to
 			// abandon the whole update and fills filesMap and extraFiles. extraFiles is reset just
 			// before so it lists only the files this text still names.
-			global::tools.ERegTools.each(global::live.server.LiveRoom.update2_ccf, str1, new global::live.server.LiveRoom_update2_212__Fun(extraFilesTimes, checker, light, exit1, filesMap1, handler));
-			if (exit1[0]) {
+			global::tools.ERegTools.each(global::live.server.LiveRoom.update2_ccf, str1, new global::live.server.LiveRoom_update2_212__Fun(extraFilesTimes, checker, check, ccError, filesMap, _gthis));
+			if (ccError[0]) {
 				return default(object);
 			}
 			
 			// Time and hash are committed only after the extra files have been scanned, so a
 			// failed scan leaves the old values and the next poll tries again. When text is passed
 			// in, neither is touched.
-			if (light) {
+			if (check) {
 				this.time = time2;
 				// The running checksum is finished by inverting its bits, so the stored hash
 				// matches what Crc32.make would give for the same bytes in update1.
@@ -525,11 +524,11 @@ namespace live.server {
 			
 			object yyContent = null;
 			yyContent = new global::live.yy.YyJsonParser(( str1 )).doParse();
-			global::haxe.lang.Function getContentText = new global::live.server.LiveRoom_update2_241__Fun(filesMap1, handler);
+			global::haxe.lang.Function getContentText = new global::live.server.LiveRoom_update2_241__Fun(filesMap, _gthis);
 			// Rooms of version 23 name their creation code file with a path and list instance
 			// order as objects with a name; older ones are handled in the other branch.
 			bool[] isVersion23 = new bool[]{( ((object) (global::GmlParser.defaultVersion) ) == ((object) (global::api.ApiVersion.v23) ) )};
-			global::haxe.lang.Function getObjectName = new global::live.server.LiveRoom_update2_260__Fun(isVersion23);
+			global::haxe.lang.Function getResName = new global::live.server.LiveRoom_update2_260__Fun(isVersion23);
 			if (isVersion23[0]) {
 				// The creation code file entry is cleared in both branches so it never reaches the
 				// output; only the loaded text is kept.
@@ -550,11 +549,10 @@ namespace live.server {
 				global::haxe.lang.Runtime.setField(yyContent, "creationCodeFile", 398147976, ((object) (null) ));
 			}
 			
-			global::haxe.ds.StringMap<object> yyScripts = new global::haxe.ds.StringMap<object>();
-			global::haxe.ds.StringMap<object> yyScriptMap = yyScripts;
-			global::haxe.lang.Function getScriptObject = new global::live.server.LiveRoom_update2_286__Fun(isVersion23, yyScriptMap);
-			bool noInstances = false;
-			object[] exit2 = new object[]{null};
+			global::haxe.ds.StringMap<object> objCache = new global::haxe.ds.StringMap<object>();
+			global::haxe.lang.Function getObject = new global::live.server.LiveRoom_update2_286__Fun(isVersion23, objCache);
+			bool savePhysics = false;
+			object[] phyData = new object[]{null};
 			
 			global::Array<string>[] instanceCreationOrderIDs = new global::Array<string>[]{((global::Array<string>) (global::Array<object>.__hx_cast<string>(((global::Array) (global::haxe.lang.Runtime.getField(yyContent, "instanceCreationOrderIDs", 604581214, true)) ))) )};
 			if (isVersion23[0]) {
@@ -569,17 +567,17 @@ namespace live.server {
 				
 			}
 			
-			global::haxe.lang.Function getInstance = new global::live.server.LiveRoom_update2_329__Fun(isVersion23, getScriptObject);
-			global::live.server.LiveRoom_update2_356__Fun empty = global::live.server.LiveRoom_update2_356__Fun.__hx_current;
+			global::haxe.lang.Function getPropExpr = new global::live.server.LiveRoom_update2_329__Fun(isVersion23, getObject);
+			global::live.server.LiveRoom_update2_356__Fun csDeflate = global::live.server.LiveRoom_update2_356__Fun.__hx_current;
 			if (( global::live.server.LiveRoom_update2_356__Fun.__hx_current == null )) {
 				global::live.server.LiveRoom_update2_356__Fun.__hx_current = new global::live.server.LiveRoom_update2_356__Fun();
-				empty = global::live.server.LiveRoom_update2_356__Fun.__hx_current;
+				csDeflate = global::live.server.LiveRoom_update2_356__Fun.__hx_current;
 			}
 			
-			global::haxe.lang.Function[] getAsset = new global::haxe.lang.Function[1];
-			// getAsset holds itself in a one-slot array so the layer converter can call itself for
+			global::haxe.lang.Function[] procLayer = new global::haxe.lang.Function[1];
+			// procLayer holds itself in a one-slot array so the layer converter can call itself for
 			// nested layers.
-			getAsset[0] = new global::live.server.LiveRoom_update2_380__Fun(isVersion23, noInstances, getAsset, exit2, instanceCreationOrderIDs, getObjectName, getInstance, getScriptObject, empty, getContentText);
+			procLayer[0] = new global::live.server.LiveRoom_update2_380__Fun(isVersion23, savePhysics, procLayer, phyData, instanceCreationOrderIDs, getResName, getPropExpr, getObject, csDeflate, getContentText);
 			{
 				int index1 = 0;
 				// The layer count is taken once, so the conversion replaces each layer in place
@@ -587,7 +585,7 @@ namespace live.server {
 				int layerCount = ((global::Array<object>) (global::Array<object>.__hx_cast<object>(((global::Array) (global::haxe.lang.Runtime.getField(yyContent, "layers", 1488000386, true)) ))) ).@length;
 				while (( index1 < layerCount )) {
 					int i = index1++;
-					((global::Array<object>) (global::Array<object>.__hx_cast<object>(((global::Array) (global::haxe.lang.Runtime.getField(yyContent, "layers", 1488000386, true)) ))) )[i] = getAsset[0].__hx_invoke1_o(((double) (0) ), ((global::Array<object>) (global::Array<object>.__hx_cast<object>(((global::Array) (global::haxe.lang.Runtime.getField(yyContent, "layers", 1488000386, true)) ))) )[i]);
+					((global::Array<object>) (global::Array<object>.__hx_cast<object>(((global::Array) (global::haxe.lang.Runtime.getField(yyContent, "layers", 1488000386, true)) ))) )[i] = procLayer[0].__hx_invoke1_o(((double) (0) ), ((global::Array<object>) (global::Array<object>.__hx_cast<object>(((global::Array) (global::haxe.lang.Runtime.getField(yyContent, "layers", 1488000386, true)) ))) )[i]);
 				}
 				
 			}
@@ -671,7 +669,7 @@ namespace live.server {
 						objectId = global::haxe.lang.Runtime.getField(o, "objectId", 53226618, true);
 					}
 					
-					string objectName = global::haxe.lang.Runtime.toString(getObjectName.__hx_invoke1_o(((double) (0) ), objectId));
+					string objectName = global::haxe.lang.Runtime.toString(getResName.__hx_invoke1_o(((double) (0) ), objectId));
 					if (( objectName != default(string) )) {
 						global::haxe.lang.Runtime.setField(updatedViewObj, "obj", 5541879, ((object) (objectName) ));
 					}

@@ -9,14 +9,14 @@ namespace live.server
 	/// </summary>
 	public class LiveRoom_update2_377__Fun : haxe.lang.Function
 	{
-		public   LiveRoom_update2_377__Fun(bool[] v23, bool savePhysics, haxe.lang.Function[] procLayer, object[] phyData, Array<string>[] instanceCreationOrderIDs, haxe.lang.Function id, haxe.lang.Function getPropExpr, haxe.lang.Function getObject, haxe.lang.Function csDeflate, haxe.lang.Function cc) : base(1, 0)
+		public   LiveRoom_update2_377__Fun(bool[] v23, bool savePhysics, haxe.lang.Function[] procLayer, object[] phyData, Array<string>[] instanceCreationOrderIDs, haxe.lang.Function getResName, haxe.lang.Function getPropExpr, haxe.lang.Function getObject, haxe.lang.Function csDeflate, haxe.lang.Function cc) : base(1, 0)
 		{
 			this.v23 = v23;
 			this.savePhysics = savePhysics;
 			this.procLayer = procLayer;
 			this.phyData = phyData;
 			this.instanceCreationOrderIDs = instanceCreationOrderIDs;
-			this.id = id;
+			this.getResName = getResName;
 			this.getPropExpr = getPropExpr;
 			this.getObject = getObject;
 			this.csDeflate = csDeflate;
@@ -60,7 +60,7 @@ namespace live.server
 								if (! (haxe.lang.Null<object>.ofDynamic<bool>(haxe.lang.Runtime.getField(asset, "ignore", 315144466, true)).value) )
 								{
 									string name = ((string) (haxe.lang.Runtime.toString(haxe.lang.Runtime.getField(asset, "name", 1224700491, true))) );
-									string spriteId = ((string) (haxe.lang.Runtime.toString(this.id.__hx_invoke1_o(0.0, haxe.lang.Runtime.getField(asset, "spriteId", 969467712, true)))) );
+									string spriteId = ((string) (haxe.lang.Runtime.toString(this.getResName.__hx_invoke1_o(0.0, haxe.lang.Runtime.getField(asset, "spriteId", 969467712, true)))) );
 									object assetB = null;
 									haxe.lang.Null<double> assetX = ((haxe.lang.Null<double>) (haxe.lang.Null<object>.ofDynamic<double>(haxe.lang.Runtime.getField(asset, "x", 120, true))) );
 									haxe.lang.Null<double> assetY = ((haxe.lang.Null<double>) (haxe.lang.Null<object>.ofDynamic<double>(haxe.lang.Runtime.getField(asset, "y", 121, true))) );
@@ -125,7 +125,7 @@ namespace live.server
 					{
 						object layer3 = layer;
 						object bg = new haxe.lang.DynamicObject(new int[]{}, new object[]{}, new int[]{}, new double[]{});
-						string sprite = ((string) (haxe.lang.Runtime.toString(this.id.__hx_invoke1_o(0.0, haxe.lang.Runtime.getField(layer3, "spriteId", 969467712, true)))) );
+						string sprite = ((string) (haxe.lang.Runtime.toString(this.getResName.__hx_invoke1_o(0.0, haxe.lang.Runtime.getField(layer3, "spriteId", 969467712, true)))) );
 						// Tiling defaults to true when a sprite is set and false when it is not,
 						// so htiled and vtiled are written only when they differ from that.
 						bool hasSprite = ( ! (( sprite == null )) );
@@ -199,7 +199,7 @@ namespace live.server
 								string name1 = default(string);
 								// When v23[0] is set, the object reference's "name" serves both as
 								// the lookup key and as the output name. Otherwise the raw objId
-								// is resolved through id to get the name.
+								// is resolved through getResName to get the name.
 								if (this.v23[0])
 								{
 									objId = ((string) (haxe.lang.Runtime.toString(haxe.lang.Runtime.getField(haxe.lang.Runtime.getField(inst, "objectId", 53226618, true), "name", 1224700491, true))) );
@@ -208,7 +208,7 @@ namespace live.server
 								else
 								{
 									objId = ((string) (haxe.lang.Runtime.toString(haxe.lang.Runtime.getField(inst, "objId", 714210226, true))) );
-									name1 = ((string) (haxe.lang.Runtime.toString(this.id.__hx_invoke1_o(0.0, objId))) );
+									name1 = ((string) (haxe.lang.Runtime.toString(this.getResName.__hx_invoke1_o(0.0, objId))) );
 								}
 								string instId = ((string) (haxe.lang.Runtime.toString(haxe.lang.Runtime.getField(inst, "id", 23515, true))) );
 								string instanceName = ((string) (haxe.lang.Runtime.toString(haxe.lang.Runtime.getField(inst, "name", 1224700491, true))) );
@@ -499,7 +499,7 @@ namespace live.server
 						haxe.lang.Null<double> x = ((haxe.lang.Null<double>) (haxe.lang.Null<object>.ofDynamic<double>(haxe.lang.Runtime.getField(layer5, "x", 120, true))) );
 						haxe.lang.Null<double> y = ((haxe.lang.Null<double>) (haxe.lang.Null<object>.ofDynamic<double>(haxe.lang.Runtime.getField(layer5, "y", 121, true))) );
 						object tilemap = null;
-						string tilesetName = ((string) (haxe.lang.Runtime.toString(this.id.__hx_invoke1_o(0.0, haxe.lang.Runtime.getField(layer5, "tilesetId", 1918727727, true)))) );
+						string tilesetName = ((string) (haxe.lang.Runtime.toString(this.getResName.__hx_invoke1_o(0.0, haxe.lang.Runtime.getField(layer5, "tilesetId", 1918727727, true)))) );
 						tilemap = new haxe.lang.DynamicObject(new int[]{120, 121, 271908229, 1167294772}, new object[]{x.toDynamic(), y.toDynamic(), data1, tilesetName}, new int[]{}, new double[]{});
 						return saveLayer.__hx_invoke1_o(0.0, tilemap);
 					}
@@ -530,7 +530,7 @@ namespace live.server
 		
 		public   Array<string>[] instanceCreationOrderIDs;
 		
-		public   haxe.lang.Function id;
+		public   haxe.lang.Function getResName;
 		
 		public   haxe.lang.Function getPropExpr;
 		

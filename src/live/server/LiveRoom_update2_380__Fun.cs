@@ -6,13 +6,13 @@ namespace live.server {
 	/// boxes, so changes made elsewhere to v23, procLayer, phyData or the order list are seen here.
 	/// </summary>
 	public class LiveRoom_update2_380__Fun : global::haxe.lang.Function {
-		public LiveRoom_update2_380__Fun(bool[] v23, bool savePhysics, global::haxe.lang.Function[] procLayer, object[] phyData, global::Array<string>[] instanceCreationOrderIDs, global::haxe.lang.Function id, global::haxe.lang.Function getPropExpr, global::haxe.lang.Function getObject, global::haxe.lang.Function csDeflate, global::haxe.lang.Function cc) : base(1, 0) {
+		public LiveRoom_update2_380__Fun(bool[] v23, bool savePhysics, global::haxe.lang.Function[] procLayer, object[] phyData, global::Array<string>[] instanceCreationOrderIDs, global::haxe.lang.Function getResName, global::haxe.lang.Function getPropExpr, global::haxe.lang.Function getObject, global::haxe.lang.Function csDeflate, global::haxe.lang.Function cc) : base(1, 0) {
 			this.v23 = v23;
 			this.savePhysics = savePhysics;
 			this.procLayer = procLayer;
 			this.phyData = phyData;
 			this.instanceCreationOrderIDs = instanceCreationOrderIDs;
-			this.id = id;
+			this.getResName = getResName;
 			this.getPropExpr = getPropExpr;
 			this.getObject = getObject;
 			this.csDeflate = csDeflate;
@@ -63,15 +63,15 @@ namespace live.server {
 									string objectName = default(string);
 									// With v23 set, the object name sits directly on the
 									// instance's objectId. Otherwise objId is a key that must be
-									// resolved through id, and that raw key is still needed later
-									// by getObject.
+									// resolved through getResName, and that raw key is still needed
+									// later by getObject.
 									if (this.v23[0]) {
 										objectKey = global::haxe.lang.Runtime.toString(global::haxe.lang.Runtime.getField(global::haxe.lang.Runtime.getField(inst, "objectId", 53226618, true), "name", 1224700491, true));
 										objectName = global::haxe.lang.Runtime.toString(global::haxe.lang.Runtime.getField(global::haxe.lang.Runtime.getField(inst, "objectId", 53226618, true), "name", 1224700491, true));
 									}
 									else {
 										objectKey = global::haxe.lang.Runtime.toString(global::haxe.lang.Runtime.getField(inst, "objId", 714210226, true));
-										objectName = global::haxe.lang.Runtime.toString(this.id.__hx_invoke1_o(0, objectKey));
+										objectName = global::haxe.lang.Runtime.toString(this.getResName.__hx_invoke1_o(0, objectKey));
 									}
 									
 									string instId = global::haxe.lang.Runtime.toString(global::haxe.lang.Runtime.getField(inst, "id", 23515, true));
@@ -238,7 +238,7 @@ namespace live.server {
 									}
 									
 									string assetName = global::haxe.lang.Runtime.toString(global::haxe.lang.Runtime.getField(asset, "name", 1224700491, true));
-									string spriteName = global::haxe.lang.Runtime.toString(this.id.__hx_invoke1_o(0, global::haxe.lang.Runtime.getField(asset, "spriteId", 969467712, true)));
+									string spriteName = global::haxe.lang.Runtime.toString(this.getResName.__hx_invoke1_o(0, global::haxe.lang.Runtime.getField(asset, "spriteId", 969467712, true)));
 									global::haxe.lang.Null<double> assetX = global::haxe.lang.Null<object>.ofDynamic<double>(global::haxe.lang.Runtime.getField(asset, "x", 120, true));
 									global::haxe.lang.Null<double> assetY = global::haxe.lang.Null<object>.ofDynamic<double>(global::haxe.lang.Runtime.getField(asset, "y", 121, true));
 									object assetData = (new global::haxe.lang.DynamicObject(new int[]{120, 121, 1133894661, 1224700491}, new object[]{assetX.toDynamic(), assetY.toDynamic(), spriteName, assetName}, new int[]{}, new double[]{}));
@@ -414,7 +414,7 @@ namespace live.server {
 							
 							global::haxe.lang.Null<double> tileX = global::haxe.lang.Null<object>.ofDynamic<double>(global::haxe.lang.Runtime.getField(tileLayer, "x", 120, true));
 							global::haxe.lang.Null<double> tileY = global::haxe.lang.Null<object>.ofDynamic<double>(global::haxe.lang.Runtime.getField(tileLayer, "y", 121, true));
-							string tileset = global::haxe.lang.Runtime.toString(this.id.__hx_invoke1_o(0, global::haxe.lang.Runtime.getField(tileLayer, "tilesetId", 1918727727, true)));
+							string tileset = global::haxe.lang.Runtime.toString(this.getResName.__hx_invoke1_o(0, global::haxe.lang.Runtime.getField(tileLayer, "tilesetId", 1918727727, true)));
 							object result = default(object);
 							object tilesData = default(object);
 							int width = ((int) (global::haxe.lang.Runtime.getField_f(global::haxe.lang.Runtime.getField(tileLayer, "tiles", 271908229, true), "SerialiseWidth", 52220127, true)) );
@@ -432,7 +432,7 @@ namespace live.server {
 						{
 							object bgLayer = layer;
 							object bgData = (new global::haxe.lang.DynamicObject(new int[]{}, new object[]{}, new int[]{}, new double[]{}));
-							string spriteName = global::haxe.lang.Runtime.toString(this.id.__hx_invoke1_o(0, global::haxe.lang.Runtime.getField(bgLayer, "spriteId", 969467712, true)));
+							string spriteName = global::haxe.lang.Runtime.toString(this.getResName.__hx_invoke1_o(0, global::haxe.lang.Runtime.getField(bgLayer, "spriteId", 969467712, true)));
 							// Tiling defaults to on when a sprite is set and off when there is
 							// none, so htiled and vtiled are written only when they differ from
 							// that.
@@ -511,7 +511,7 @@ namespace live.server {
 		
 		public global::Array<string>[] instanceCreationOrderIDs;
 		
-		public global::haxe.lang.Function id;
+		public global::haxe.lang.Function getResName;
 		
 		public global::haxe.lang.Function getPropExpr;
 		
