@@ -169,7 +169,7 @@ namespace live.server {
 							{
 								// Consumes a comma-separated identifier list. globalMap keeps
 								// globalList free of duplicates across files.
-								case 1:
+								case data.GmlKeyword.GlobalVar:
 								{
 									// globalvar
 									while (( i < l ))
@@ -214,7 +214,7 @@ namespace live.server {
 								// Only `enum Name { ... }` is recorded. The text is cut from the
 								// keyword's position up to the first closing brace, so the first
 								// definition of a name wins.
-								case 3:
+								case data.GmlKeyword.Enum:
 								{
 									ast.GmlPos e_1 = s;
 									if (( i < l )) 
@@ -255,7 +255,7 @@ namespace live.server {
 								}
 								
 								
-								case 21:
+								case data.GmlKeyword.Function:
 								{
 									// Marks that the next opening brace belongs to this
 									// declaration, so it opens a named scope.
@@ -291,7 +291,7 @@ namespace live.server {
 								}
 								
 								
-								case 23:
+								case data.GmlKeyword.Argument:
 								{
 									// Marks variable-argument use. Without numbered argument
 									// constants, the signature becomes "(...)".
@@ -300,13 +300,13 @@ namespace live.server {
 								}
 								
 								
-								case 2:
+								case data.GmlKeyword.Var:
 								{
 									break;
 								}
 								
 								
-								case 22:
+								case data.GmlKeyword.Static:
 								{
 									break;
 								}
@@ -362,7 +362,7 @@ namespace live.server {
 											ast.GmlPos d3 = ((ast.GmlToken_SetOp) (setOp) ).d;
 											// Op -1 is treated as plain assignment. Only
 											// `live_name = "..."` renames a scope.
-											isSet = ( ((ast.GmlToken_SetOp) (setOp) ).op == - 1 );
+											isSet = ( ((ast.GmlToken_SetOp) (setOp) ).op == data.GmlOperator.Set );
 										}
 										
 										if (isSet) 
