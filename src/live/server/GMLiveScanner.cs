@@ -102,8 +102,7 @@ namespace live.server {
 						{
 							ast.GmlPos d = ((ast.GmlToken_Header) (tok) ).d;
 							bool lb = ((ast.GmlToken_Header) (tok) ).lb;
-							string rest_9 = ((ast.GmlToken_Header) (tok) ).name;
-							string name1 = rest_9;
+							string name1 = ((ast.GmlToken_Header) (tok) ).name;
 							// The previous script's signature must be flushed before the name and
 							// argument state are reset for the new header.
 							terminateScript.__hx_invoke0_o();
@@ -122,8 +121,7 @@ namespace live.server {
 						{
 							ast.GmlPos t = ((ast.GmlToken_Macro) (tok) ).d;
 							string config = ((ast.GmlToken_Macro) (tok) ).config;
-							string rest_10 = ((ast.GmlToken_Macro) (tok) ).name;
-							string name2 = rest_10;
+							string name2 = ((ast.GmlToken_Macro) (tok) ).name;
 							string value = ((ast.GmlToken_Macro) (tok) ).rest;
 							// A macro with no config applies to every configuration. Otherwise it
 							// is recorded only when its config matches the static config.
@@ -164,8 +162,8 @@ namespace live.server {
 						case 10:
 						{
 							ast.GmlPos s = ((ast.GmlToken_Keyword) (tok) ).d;
-							int rest_11 = ((ast.GmlToken_Keyword) (tok) ).kw;
-							switch (rest_11)
+							int kw = ((ast.GmlToken_Keyword) (tok) ).kw;
+							switch (kw)
 							{
 								// Consumes a comma-separated identifier list. globalMap keeps
 								// globalList free of duplicates across files.
@@ -178,8 +176,7 @@ namespace live.server {
 										if (( tok1._hx_index == 11 )) 
 										{
 											ast.GmlPos pos = ((ast.GmlToken_Ident) (tok1) ).d;
-											string rest_12 = ((ast.GmlToken_Ident) (tok1) ).id;
-											string name3 = rest_12;
+											string name3 = ((ast.GmlToken_Ident) (tok1) ).id;
 											if (! (((haxe.ds.StringMap<bool>) (haxe.ds.StringMap<object>.__hx_cast<bool>(((haxe.ds.StringMap) (((object) (live.server.GmlLiveData.globalMap) )) ))) ).exists(name3) )) 
 											{
 												((haxe.ds.StringMap<bool>) (haxe.ds.StringMap<object>.__hx_cast<bool>(((haxe.ds.StringMap) (((object) (live.server.GmlLiveData.globalMap) )) ))) ).@set(name3, true);
@@ -216,15 +213,13 @@ namespace live.server {
 								// definition of a name wins.
 								case data.GmlKeyword.Enum:
 								{
-									ast.GmlPos e_1 = s;
 									if (( i < l )) 
 									{
 										ast.GmlToken tok2 = ((ast.GmlToken) (toks[i]) );
 										if (( tok2._hx_index == 11 )) 
 										{
 											ast.GmlPos pos1 = ((ast.GmlToken_Ident) (tok2) ).d;
-											string rest_13 = ((ast.GmlToken_Ident) (tok2) ).id;
-											string name4 = rest_13;
+											string name4 = ((ast.GmlToken_Ident) (tok2) ).id;
 											i++;
 											while (( i < l ))
 											{
@@ -236,7 +231,7 @@ namespace live.server {
 													{
 														// The start is one character before the keyword
 														// token's recorded offset.
-														string enumCode = global::haxe.lang.StringExt.substring(code, ( e_1.@ofs - 1 ), new global::haxe.lang.Null<int>(e.@ofs, true));
+														string enumCode = global::haxe.lang.StringExt.substring(code, ( s.@ofs - 1 ), new global::haxe.lang.Null<int>(e.@ofs, true));
 														((haxe.ds.StringMap<string>) (haxe.ds.StringMap<object>.__hx_cast<string>(((haxe.ds.StringMap) (((object) (live.server.GmlLiveData.enumMap) )) ))) ).@set(name4, enumCode);
 														live.server.GmlLiveData.enumList.push(enumCode);
 														live.server.GmlLiveData.enumNames.push(name4);
@@ -267,8 +262,7 @@ namespace live.server {
 										if (( tok4._hx_index == 11 )) 
 										{
 											ast.GmlPos d2 = ((ast.GmlToken_Ident) (tok4) ).d;
-											string rest_14 = ((ast.GmlToken_Ident) (tok4) ).id;
-											string id = rest_14;
+											string id = ((ast.GmlToken_Ident) (tok4) ).id;
 											headerId = id;
 											// Only declarations at file level, where the stack
 											// holds just the root, are listed as scripts, with an
@@ -322,8 +316,7 @@ namespace live.server {
 						{
 							string id1 = ((ast.GmlToken_Ident) (tok) ).id;
 							ast.GmlPos source = ((ast.GmlToken_Ident) (tok) ).d;
-							string wp = id1;
-							if (( ( wp.StartsWith("live_defcall") || wp.StartsWith("live_call") ) || ((haxe.ds.StringMap<bool>) (haxe.ds.StringMap<object>.__hx_cast<bool>(((haxe.ds.StringMap) (((object) (live.server.GMLiveScanner.identIsLiveCall) )) ))) ).@get(wp).@value )) 
+							if (( ( id1.StartsWith("live_defcall") || id1.StartsWith("live_call") ) || ((haxe.ds.StringMap<bool>) (haxe.ds.StringMap<object>.__hx_cast<bool>(((haxe.ds.StringMap) (((object) (live.server.GMLiveScanner.identIsLiveCall) )) ))) ).@get(id1).@value )) 
 							{
 								// Searches from the innermost scope outward. Null entries are
 								// anonymous braces and are skipped. Only the first live call in a
@@ -677,8 +670,7 @@ namespace live.server
 		{
 			unchecked
 			{
-				int __temp_hash165 = hash;
-				if (( __temp_hash165 != 67859554 )) 
+				if (( hash != 67859554 )) 
 				{
 				}
 				else 
@@ -785,8 +777,7 @@ namespace live.server
 		{
 			unchecked
 			{
-				int __temp_hash167 = hash;
-				if (( __temp_hash167 != 67859554 )) 
+				if (( hash != 67859554 )) 
 				{
 				}
 				else 

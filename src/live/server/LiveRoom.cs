@@ -139,17 +139,16 @@ namespace live.server {
 			global::haxe.lang.Null<int> width = gmx.findInt("width");
 			global::haxe.lang.Null<int> height = gmx.findInt("height");
 			global::haxe.lang.Null<int> speed = gmx.findInt("speed");
-			global::haxe.lang.Null<int> tmp = default(global::haxe.lang.Null<int>);
+			global::haxe.lang.Null<int> color = default(global::haxe.lang.Null<int>);
 			// Background colour is reported only when the room says to show it; otherwise it stays
 			// null.
 			if (global::haxe.lang.Runtime.eq((gmx.findInt("showcolour")).toDynamic(), ((int) (0) ))) {
-				tmp = default(global::haxe.lang.Null<int>);
+				color = default(global::haxe.lang.Null<int>);
 			}
 			else {
-				tmp = gmx.findInt("colour");
+				color = gmx.findInt("colour");
 			}
 			
-			global::haxe.lang.Null<int> color = tmp;
 			string code = ( gmx.findText("code") );
 			bool enableViews = (!(global::haxe.lang.Runtime.eq((gmx.findInt("enableViews")).toDynamic(), ((int) (0) ))));
 			global::haxe.lang.Null<bool> physicsWorld = new global::haxe.lang.Null<bool>((!(global::haxe.lang.Runtime.eq((gmx.findInt("PhysicsWorld")).toDynamic(), ((int) (0) )))), true);

@@ -422,8 +422,7 @@ namespace live.server {
 							// The output carries the encoded bytes together with the serialise
 							// width and height, with the raw serial data field set to null.
 							tilesData = (new global::haxe.lang.DynamicObject(new int[]{262089059, 348575445}, new object[]{default(object), encoded}, new int[]{52220127, 1818847982}, new double[]{((double) (width) ), ((double) (height) )}));
-							object tiles = tilesData;
-							result = (new global::haxe.lang.DynamicObject(new int[]{120, 121, 271908229, 1167294772}, new object[]{tileX.toDynamic(), tileY.toDynamic(), tiles, tileset}, new int[]{}, new double[]{}));
+							result = (new global::haxe.lang.DynamicObject(new int[]{120, 121, 271908229, 1167294772}, new object[]{tileX.toDynamic(), tileY.toDynamic(), tilesData, tileset}, new int[]{}, new double[]{}));
 							return proceed.__hx_invoke1_o(0, result);
 						}
 						
@@ -437,9 +436,8 @@ namespace live.server {
 							// none, so htiled and vtiled are written only when they differ from
 							// that.
 							bool hasSprite = !(( spriteName == default(string) ));
-							string sprite = spriteName;
-							if (((string) (sprite) != default(string))) {
-								string spriteSet = global::haxe.lang.Runtime.toString(global::haxe.lang.Runtime.setField(bgData, "sprite", 1133894661, ((string) (sprite) )));
+							if ((spriteName != default(string))) {
+								string spriteSet = global::haxe.lang.Runtime.toString(global::haxe.lang.Runtime.setField(bgData, "sprite", 1133894661, spriteName));
 							}
 							
 							global::haxe.lang.Null<double> x = global::haxe.lang.Null<object>.ofDynamic<double>(global::haxe.lang.Runtime.getField(bgLayer, "x", 120, true));
